@@ -21,9 +21,9 @@ namespace BBLib
 			string u = init_path;
         	byte[] unicodeBytes=Encoding.Unicode.GetBytes(u);
         	byte[] utf8Bytes=Encoding.Convert(Encoding.Unicode, Encoding.UTF8, unicodeBytes);
-			// UTF-8 bytes are read back with the system ANSI code page, so only ASCII paths come
+			// Read back as UTF-8: with the system ANSI code page, only ASCII paths would come
 			// back unchanged; other characters become multi-character sequences.
-			return Encoding.Default.GetString(utf8Bytes);
+			return Encoding.UTF8.GetString(utf8Bytes);
         }
 	}
 }
